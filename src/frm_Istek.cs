@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using ZenvozoDB;
-using ZenvozoPrint;
 using System.Collections;
 
 namespace SonucGosterme
