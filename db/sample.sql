@@ -1,0 +1,26 @@
+-- Sample data: one patient file, two active request groups and an inactive one, single tests and a
+-- profile. Its file ID is the one the README starts the program with.
+INSERT INTO dbo.tbl_kimlik VALUES (1, 1001, 'Ayşe', 'Yılmaz', '12345678901', '1980-05-17');
+INSERT INTO dbo.tbl_bolum VALUES (1, 'Dahiliye');
+INSERT INTO dbo.tbl_doktor VALUES (1, 'Mehmet', 'Demir');
+INSERT INTO dbo.tbl_doviz VALUES ('5b0e9c6a-2f1d-4e8a-9c3b-7a6d5e4f3a21', 'TL');
+INSERT INTO dbo.tbl_doviz_kurlari VALUES ('0c7d3e2a-8b41-4f6e-a5d9-1e2f3a4b5c6d', '5b0e9c6a-2f1d-4e8a-9c3b-7a6d5e4f3a21', 1);
+INSERT INTO dbo.tbl_hasta_dosya VALUES ('6f1c2a3e-0d4b-4c8e-9a57-2b1e3f4a5c6d', 1, 1, 1, '5b0e9c6a-2f1d-4e8a-9c3b-7a6d5e4f3a21',
+    '2026-12-01 09:30', '2026-12-03 16:00', 'D-2026-0001', '4711');
+
+INSERT INTO lab.ISTEMGRUP VALUES (1, 'BIYOKIMYA', 1), (2, 'HEMATOLOJI', 1), (3, 'ARSIV', 0);
+INSERT INTO lab.ISTEMALTGRUP VALUES (1, 1, 'RUTIN BIYOKIMYA', 2), (2, 1, 'HORMONLAR', 1), (3, 2, 'TAM KAN', 1), (4, 3, 'ESKI TESTLER', 1);
+INSERT INTO lab.TETKIK VALUES
+    (1, 'AST', 'a1000000-0000-4000-8000-000000000001', 1, NULL, 1, 0),
+    (2, 'ALT', 'a1000000-0000-4000-8000-000000000002', 1, NULL, 1, 0),
+    (3, 'GLUKOZ', 'a1000000-0000-4000-8000-000000000003', 1, NULL, 1, 2),
+    (4, 'KOLESTEROL', 'a1000000-0000-4000-8000-000000000004', 1, NULL, 0, 0),
+    (5, 'AST KONTROL', 'a1000000-0000-4000-8000-000000000005', 1, 1, 1, 0),
+    (6, 'UREA', 'a1000000-0000-4000-8000-000000000006', 1, NULL, 1, 1),
+    (7, 'KREATININ', NULL, 1, NULL, 1, 0),
+    (8, 'TSH', 'a1000000-0000-4000-8000-000000000008', 2, NULL, 1, 0),
+    (9, 'HEMOGRAM', 'a1000000-0000-4000-8000-000000000009', 3, NULL, 1, 0),
+    (10, 'SEDIMANTASYON', 'a1000000-0000-4000-8000-000000000010', 4, NULL, 1, 0);
+INSERT INTO lab.PROFIL VALUES (1, 'KARACIGER PROFILI', 'b2000000-0000-4000-8000-000000000001', 1, 1),
+    (2, 'ESKI PROFIL', 'b2000000-0000-4000-8000-000000000002', 1, 0);
+INSERT INTO lab.PROFILTEST VALUES (1, 1), (1, 2), (2, 3);
