@@ -105,11 +105,10 @@ namespace SonucGosterme
 				// "12345.00:00:00".
 				yas = yas.Remove(yas.IndexOf('.'), (yas.Length - yas.IndexOf('.')));
 				yas = yas.Replace('.', ',');
-				// The day count is divided by 365 and rounded to the nearest whole number, so
-				// 12345 days gives 33.82 and becomes "34". Leap days are not counted and rounding
-				// is to the nearest year, so an age can be one year high shortly before a
-				// birthday.
-				yas = Convert.ToString(Math.Round((double.Parse(yas) / 365)));
+				// The day count is divided by 365 and the fraction is dropped, so 12345 days gives
+				// 33.82 and becomes "33". Leap days are not counted, so an age can be one year
+				// high in the days just before a birthday.
+				yas = Convert.ToString(Math.Truncate((double.Parse(yas) / 365)));
 			}
 			catch
 			{
@@ -134,6 +133,13 @@ namespace SonucGosterme
 		#region
 		public static void MesajYaz(string mesaj, MesajTuru mesajTuru)
 		{
+			if (mesajTuru == MesajTuru.Soru)
+			{
+				EVET = MessageBox.Show(mesaj, ProjeAdi, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+				HAYIR = !EVET;
+			}
+			else
+				MessageBox.Show(mesaj, ProjeAdi, MessageBoxButtons.OK, mesajTuru == MesajTuru.Bilgi ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
 		}
 		#endregion
 
@@ -221,21 +227,24 @@ namespace SonucGosterme
 		{
 
             DataView ma_dv_table = new DataView(((DataSet)Dataset).Tables[TableName]);
-            int position = 0;
+            BindingManagerBase bm = ((Form)Sender).BindingContext[Dataset, TableName];
 
             ma_dv_table.Sort = ColumnName;  //ColumName is name of the field which you want to search
 
-            // The position comes from a new view sorted on ColumnName. It is only correct when the
-            // form's currency manager lists rows in the same order.
-            position = ma_dv_table.Find(FindValue);   //searching with keyword using find method
+            // The rows are found in a new view sorted on ColumnName; the position is the first of
+            // them in the order of the form's currency manager, whose list is left as it is.
+            DataRowView[] bulunan = ma_dv_table.FindRows(FindValue);   //searching with keyword using find method
 
-            if (position >= 0)
+            for (int position = 0; bulunan.Length > 0 && position < bm.Count; position++)
             {
-                ((Form)Sender).BindingContext[Dataset, TableName].Position = position;
-                return true;
+                DataRow row = ((DataRowView)((CurrencyManager)bm).List[position]).Row;
+                if (Array.Exists(bulunan, drv => drv.Row == row))
+                {
+                    bm.Position = position;
+                    return true;
+                }
             }
-            else
-                return false;
+            return false;
 		}
 		/// <summary>
 		/// Returns the row under the form's currency manager for Ds and tablo, or null when that
@@ -316,11 +325,7 @@ namespace SonucGosterme
 			public static string PanikFormName = "frm_Panik";
 			public static string MaskeFormName = "frm_Maske";
 			public static string HastaKimlikFormName = "frm_HastaListe";
-			/// <summary>
-			/// This value has a leading space, so comparing it with a form's Name will not match
-			/// "frm_PC".
-			/// </summary>
-			public static string PCTanimFormName = " frm_PC";
+			public static string PCTanimFormName = "frm_PC";
 			public static string NumuneizlemeFormName = "frm_Numuneizleme";
 			public static string TekrarCalisFormName = "frm_TekrarCalis";
 			public static string GunlukHastaListesiFormName = "frm_GenelHastaListe";
