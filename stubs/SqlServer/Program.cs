@@ -368,7 +368,7 @@ static class Program
                 Int(0); UShort(0x0001 | 0x0008);
                 byte kind = Kind(type);
                 Byte(kind);
-                if (kind == 0xE7) { UShort(8000); Bytes(Collation); } else Byte(Size(type));
+                if (kind == 0xE7) { UShort(0xFFFF); Bytes(Collation); } else Byte(Size(type));
                 Text(reader.GetName(i), false);
             }
         }
@@ -382,7 +382,7 @@ static class Program
                 byte kind = Kind(type);
                 if (reader.IsDBNull(i))
                 {
-                    if (kind == 0xE7) UShort(0xFFFF); else Byte(0);
+                    if (kind == 0xE7) Bytes(BitConverter.GetBytes(ulong.MaxValue)); else Byte(0);
                     continue;
                 }
                 object value = reader.GetValue(i);
@@ -399,9 +399,11 @@ static class Program
                             .Concat(BitConverter.GetBytes((uint)Math.Round(time.TimeOfDay.TotalMilliseconds * 0.3))).ToArray();
                         break;
                     default:
-                        string text = Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
-                        bytes = Encoding.Unicode.GetBytes(text.Length > 4000 ? text.Substring(0, 4000) : text);
-                        UShort((ushort)bytes.Length); Bytes(bytes);
+                        // nvarchar(max): the whole length, one chunk and the closing empty chunk.
+                        bytes = Encoding.Unicode.GetBytes(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+                        Bytes(BitConverter.GetBytes((ulong)bytes.Length));
+                        if (bytes.Length > 0) { Int(bytes.Length); Bytes(bytes); }
+                        Int(0);
                         continue;
                 }
                 Byte((byte)bytes.Length); Bytes(bytes);

@@ -158,6 +158,9 @@ namespace SonucGosterme.Tests
                 File.Delete(guncelle);
                 File.Delete(iz);
             }
+            frm_Istek eksik = Ekran.Ac(Ekran.Dosya);
+            eksik.btnKapat.PerformClick();
+            Assert.True(eksik.IsDisposed);
         }
 
         [Fact]
