@@ -124,7 +124,6 @@ namespace ZenvozoError
             this.btnKapat.Size = new System.Drawing.Size(75, 25);
             this.btnKapat.TabIndex = 10;
             this.btnKapat.Text = "Kapat";
-            this.btnKapat.Click += new System.EventHandler(this.btnKapat_Click);
             // 
             // frm_ZenvozoHata
             // 

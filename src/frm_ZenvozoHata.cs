@@ -24,10 +24,5 @@ namespace ZenvozoError
             txtDetay.Text = Convert.ToString(p_Exception);
             ShowDialog();
         }
-
-        private void btnKapat_Click(object sender, EventArgs e)
-        {
-            Close();
-        }
     }
 }
