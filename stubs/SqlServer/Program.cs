@@ -62,7 +62,7 @@ static class Program
                     {
                         case 0x12: PreLogin(reply); break;
                         case 0x10: Login(message, reply, session); db.Open(); break;
-                        case 0x01: Batch(db, Ucs2(message, AllHeaders(message), message.Length - AllHeaders(message)), reply); break;
+                        case 0x01: Batch(db, message, reply); break;
                         case 0x03: Rpc(db, message, reply); break;
                         case 0x06: reply.Done(Done, DoneAttention, 0, 0); break;
                         default: throw new NotSupportedException("TDS message type " + type);
@@ -113,8 +113,10 @@ static class Program
         return BitConverter.ToInt32(message, 0);
     }
 
-    static void Batch(NpgsqlConnection db, string sql, Reply reply)
+    static void Batch(NpgsqlConnection db, byte[] message, Reply reply)
     {
+        int start = AllHeaders(message);
+        string sql = Ucs2(message, start, message.Length - start);
         Run(reply, () => new NpgsqlCommand(sql, db), Done);
     }
 
