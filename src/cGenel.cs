@@ -37,7 +37,7 @@ namespace SonucGosterme
 			// Accepts an optional leading '-', '.' or "-." and must end in a digit, so "-.5"
 			// passes but "5." does not.
 			String onDal = "^([-]|[.]|[-.]|[0-9])[0-9]*[.]*[0-9]+$";
-			String negatif = "^([-]|[0-9])[0-9]*$";
+			String negatif = "^[-]?[0-9]+$";
 			var match = new System.Text.RegularExpressions.Regex("(" + onDal + ")|(" + negatif + ")");
 			// A string passes only if it holds nothing but digits, '.' and '-', has at most one
 			// dot and one dash in the shapes match1 and match2 look for, and matches one of the

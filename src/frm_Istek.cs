@@ -168,11 +168,13 @@ namespace SonucGosterme
         {
             try
             {
-                // Disabled for the whole save so that a second click cannot start another
-                // expansion over the same list.
+                // Disabled for the whole save so that a second click cannot start another save
+                // while this one runs.
                 btnKaydet.Enabled = false;
 
                 ZenvozoEntegrasyon aa = new ZenvozoEntegrasyon();
+                // Profiles are expanded into a copy, so the ticked codes stay as they are for the next save.
+                ArrayList Tetkikler = new ArrayList(this.Tetkikler);
                 // Empty entries are skipped, but they are not removed and still reach Kaydet.
                 for (int i = 0; i <= Tetkikler.Count - 1; i++)
                 {
@@ -200,12 +202,13 @@ namespace SonucGosterme
                     }
                 }
                 // Kart must parse as a Guid here. If it does not, or any query or Kaydet throws,
-                // no message is shown and the button is re-enabled by the finally block.
+                // the error is shown in the error form and the button is re-enabled by the finally block.
                 aa.Kaydet(Tetkikler, new Guid(Kart), 1, true).ToString();
                 MessageBox.Show("İşlem Tamamlandı...");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                cGenel.Show_Hata(sender, ex, "btnKaydet_Click");
             }
             finally
             {

@@ -116,8 +116,12 @@ namespace SonucGosterme.Tests
                 Assert.Equal("İşlem Tamamlandı...", mesajlar.Single().Metin);
                 Assert.False(kayitta);
                 Assert.True(f.btnKaydet.Enabled);
+
+                Ekran.HizmetleriSil();
+                Ekran.Diyaloglar(() => f.btnKaydet.PerformClick());
             }
             DataRow[] satirlar = Ekran.Hizmetler().Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(4, satirlar.Length);
             Assert.Equal(new[] { Profil, Glukoz }, satirlar.Take(2).Select(r => r["IslemID"].ToString()));
             Assert.Equal(new[] { Ast, Alt }, satirlar.Skip(2).Select(r => r["IslemID"].ToString()).OrderBy(k => k));
             Assert.All(satirlar, r => Assert.Equal(new object[] { new Guid(Ekran.Dosya), new Guid(Ekran.DovizKuru), 1, true },
@@ -125,14 +129,15 @@ namespace SonucGosterme.Tests
         }
 
         [Fact]
-        public void Kaydet_GuidOlmayanDosyadaMesajsizBiterDugmeyiAcarBirakir()
+        public void Kaydet_GuidOlmayanDosyadaHatayiGosterirDugmeyiAcarBirakir()
         {
             Ekran.HizmetleriSil();
             using (frm_Istek f = Ekran.Ac(Ekran.Dosya))
             {
                 Ekran.Kutu(f, "GLUKOZ").CheckState = CheckState.Checked;
                 f.Kart = "12345";
-                Assert.Empty(Ekran.Diyaloglar(() => f.btnKaydet.PerformClick()));
+                ZenvozoError.frm_ZenvozoHata hata = Assert.IsType<ZenvozoError.frm_ZenvozoHata>(Ekran.Diyaloglar(() => f.btnKaydet.PerformClick()).Single().Form);
+                Assert.Equal(new[] { "btnKaydet_Click", typeof(FormatException).FullName }, new[] { hata.txtEvent.Text, hata.txtDetay.Text.Split(':')[0] });
                 Assert.True(f.btnKaydet.Enabled);
             }
             Assert.Equal(0, Ekran.Hizmetler().Rows.Count);

@@ -25,7 +25,7 @@ namespace SonucGosterme.Tests
         public void MetinKontrolleri()
         {
             Assert.All(new[] { "12", "-3", "1.5", "-.5" }, s => Assert.True(cGenel.IsNumber(s), s));
-            Assert.All(new[] { "", "1.2.3", "5.", "--1", "1-2", "1a" }, s => Assert.False(cGenel.IsNumber(s), s));
+            Assert.All(new[] { "", "-", "1.2.3", "5.", "--1", "1-2", "1a" }, s => Assert.False(cGenel.IsNumber(s), s));
             Assert.True(cGenel.IsAlpha("abcXYZ"));
             Assert.False(cGenel.IsAlpha("ab1"));
             Assert.True(cGenel.IsAlphaNumeric("ab12"));
