@@ -895,7 +895,7 @@ namespace SonucGosterme
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Hasta İstem Girişi";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frm_Istek_FormClosed);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frm_Istek_Load);
             ((System.ComponentModel.ISupportInitialize)(this.checkedListBoxControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkedListBoxControl2)).EndInit();
             this.pbtnlar.ResumeLayout(false);

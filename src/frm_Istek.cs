@@ -42,17 +42,17 @@ namespace SonucGosterme
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frm_Istek_Load(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Maximized;
-            BilgiDolur();
+            BilgiDoldur();
             // This table must be filled before Doldur, because Doldur filters it with Select for
             // the single tests on every subgroup.
             dttetkik = db.GetDataTable(@"SELECT ENTEGREKODYENI,RTRIM(ADI) AS ADI,FK_ISTEMALTGRUP FROM lab.TETKIK WHERE ANA_TETKIK IS NULL AND  ENTEGREKODYENI IS NOT NULL AND AKTIF=1 AND (TETKIK_TUR=0 OR TETKIK_TUR=2)");
             Doldur();
         }
 
-        private void BilgiDolur()
+        private void BilgiDoldur()
         {
             DataTable dt = db.GetDataTable("SELECT kimlik.HastaID,kimlik.Ad +' '+kimlik.Soyad as hasta, kimlik.TcKimlikNo,kimlik.DogumTarihi,dosya.HastaDosyaTarih,dosya.HastaDosyaKapanisTarih,dosya.HastaDosyaNo, dosya.PolProtokolNo,bolum.BolumAdi,doktor.Adi+' '+doktor.Soyadi as doktor FROM dbo.tbl_hasta_dosya dosya inner join dbo.tbl_kimlik kimlik on dosya.HastaKimlikID= kimlik.ID left outer join dbo.tbl_bolum bolum on dosya.BolumId=bolum.ID left outer join dbo.tbl_doktor doktor on dosya.DoktorID=doktor.ID where  dosya.ID='" + Kart.Replace("'", "''") + "'");
             if (dt.Rows.Count > 0)
@@ -172,7 +172,7 @@ namespace SonucGosterme
                 // while this one runs.
                 btnKaydet.Enabled = false;
 
-                ZenvozoEntegrasyon aa = new ZenvozoEntegrasyon();
+                ZenvozoEntegrasyon entegrasyon = new ZenvozoEntegrasyon();
                 // Profiles are expanded into a copy, so the ticked codes stay as they are for the next save.
                 ArrayList Tetkikler = new ArrayList(this.Tetkikler);
                 // Empty entries are skipped, but they are not removed and still reach Kaydet.
@@ -184,26 +184,24 @@ namespace SonucGosterme
                     else
                     {
 
-                        string atılecak = "";
-
                         // The loop bound is read again on every pass, so test codes appended below
                         // are visited too and each is looked up as a profile code in turn. The
                         // profile code itself stays in the list that goes to Kaydet.
-                        atılecak = "SELECT ENTEGREKODYENI FROM lab.TETKIK WHERE PK_TETKIK IN (SELECT FK_TEST FROM lab.PROFILTEST,lab.PROFIL WHERE PROFIL.AKTIF=1 AND PROFIL.HBYSKOD IS NOT NULL AND PROFIL.PK_PROFIL=PROFILTEST.FK_PROFIL AND PROFIL.HBYSKOD='" + Tetkikler[i].ToString().Replace("'", "''") + "')";
+                        string sorgu = "SELECT ENTEGREKODYENI FROM lab.TETKIK WHERE PK_TETKIK IN (SELECT FK_TEST FROM lab.PROFILTEST,lab.PROFIL WHERE PROFIL.AKTIF=1 AND PROFIL.HBYSKOD IS NOT NULL AND PROFIL.PK_PROFIL=PROFILTEST.FK_PROFIL AND PROFIL.HBYSKOD='" + Tetkikler[i].ToString().Replace("'", "''") + "')";
 
-                        DataTable dtat11 = db.GetDataTable(atılecak);
+                        DataTable dtProfilTestleri = db.GetDataTable(sorgu);
 
-                        if (dtat11 != null && dtat11.Rows.Count > 0)
+                        if (dtProfilTestleri != null && dtProfilTestleri.Rows.Count > 0)
                         {
-                            foreach (DataRow at1 in dtat11.Rows)
-                                Tetkikler.Add(at1["ENTEGREKODYENI"].ToString());
+                            foreach (DataRow drTest in dtProfilTestleri.Rows)
+                                Tetkikler.Add(drTest["ENTEGREKODYENI"].ToString());
                         }
 
                     }
                 }
                 // Kart must parse as a Guid here. If it does not, or any query or Kaydet throws,
                 // the error is shown in the error form and the button is re-enabled by the finally block.
-                aa.Kaydet(Tetkikler, new Guid(Kart), 1, true).ToString();
+                entegrasyon.Kaydet(Tetkikler, new Guid(Kart), 1, true);
                 MessageBox.Show("İşlem Tamamlandı...");
             }
             catch (Exception ex)
