@@ -18,8 +18,8 @@ namespace SonucGosterme
             Int32 Durum = 0;
 
             // Config okunuyor...
-            System.Reflection.Assembly ExcutAssembly = System.Reflection.Assembly.GetEntryAssembly();
-            string ExecutablePath = Path.GetDirectoryName(ExcutAssembly.Location);
+            System.Reflection.Assembly EntryAssembly = System.Reflection.Assembly.GetEntryAssembly();
+            string ExecutablePath = Path.GetDirectoryName(EntryAssembly.Location);
             DataSet dsAppConfig = new DataSet();
             // The connection string is read from app.config beside the entry executable, taking
             // the second column of the first "add" row.
@@ -50,7 +50,7 @@ namespace SonucGosterme
                 cmdIslemKaydet.Parameters.Add("@prm_kullanici_id", SqlDbType.Int);
                 cmdIslemKaydet.Parameters.Add("@prm_is_acil", SqlDbType.Bit);
 
-                cmdIslemKaydet.Parameters["@prm_doviz_kuru_id"].Value = new Guid(DovizID.ToString());
+                cmdIslemKaydet.Parameters["@prm_doviz_kuru_id"].Value = DovizID;
                 cmdIslemKaydet.Parameters["@prm_kullanici_id"].Value = KullaniciID;
                 cmdIslemKaydet.Parameters["@prm_hasta_dosya_id"].Value = VakaID;
                 cmdIslemKaydet.Parameters["@prm_is_acil"].Value = IsAcil;
