@@ -69,13 +69,13 @@ namespace SonucGosterme
         /// </summary>
         public static string Grafik_EkranCozunurluk()
 		{
-			int ekran = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
-			int ekran1 = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
-			if ((ekran >= 800 && ekran1 >= 600))
+			int genislik = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
+			int yukseklik = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
+			if ((genislik >= 800 && yukseklik >= 600))
 			{
-				if (ekran == 800 && ekran1 == 600) return "800x600";
-				else if (ekran == 1024 && ekran1 == 768) return "1024x768";
-				else if (ekran == 1280 && ekran1 == 800) return "1280x800";
+				if (genislik == 800 && yukseklik == 600) return "800x600";
+				else if (genislik == 1024 && yukseklik == 768) return "1024x768";
+				else if (genislik == 1280 && yukseklik == 800) return "1280x800";
 			}
 			return "";
 		}
@@ -85,9 +85,7 @@ namespace SonucGosterme
         #region PC Ad? buluyor.
         public static string GetPCName()
         {
-            string bilgisayarAdi = "";
-            bilgisayarAdi = System.Net.Dns.GetHostName();
-            return bilgisayarAdi;
+            return System.Net.Dns.GetHostName();
         }
 
         #endregion
