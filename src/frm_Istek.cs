@@ -102,22 +102,22 @@ namespace SonucGosterme
                 {
                     tabIstek.TabPages[i].AutoScroll = true;
                     #region Test Grubunun Isimlerini Üzerine
-                    Label lblNotlar = new Label();
-                    lblNotlar.Text = drAltGrup["ADI"].ToString();
-                    lblNotlar.ForeColor = Color.Red;
-                    lblNotlar.Font = new Font("Arial", 9, FontStyle.Bold);
-                    control.Add(lblNotlar);
-                    lblNotlar.BringToFront();
-                    lblNotlar.AutoSize = true;
+                    Label lblAltGrup = new Label();
+                    lblAltGrup.Text = drAltGrup["ADI"].ToString();
+                    lblAltGrup.ForeColor = Color.Red;
+                    lblAltGrup.Font = new Font("Arial", 9, FontStyle.Bold);
+                    control.Add(lblAltGrup);
+                    lblAltGrup.BringToFront();
+                    lblAltGrup.AutoSize = true;
                     #endregion
                     // Profiles are listed before the single tests of the same subgroup, and both
                     // lists are ordered by name.
-                    DataTable dt = db.GetDataTable("SELECT HBYSKOD,ADI FROM lab.PROFIL WHERE AKTIF=1 AND FK_ISTEMALTGRUP=" + drAltGrup["PK_ISTEMALTGRUP"].ToString() + " AND HBYSKOD IS NOT NULL ORDER BY ADI");
-                    foreach (DataRow dr1 in dt.Rows)
+                    DataTable dtProfil = db.GetDataTable("SELECT HBYSKOD,ADI FROM lab.PROFIL WHERE AKTIF=1 AND FK_ISTEMALTGRUP=" + drAltGrup["PK_ISTEMALTGRUP"].ToString() + " AND HBYSKOD IS NOT NULL ORDER BY ADI");
+                    foreach (DataRow drProfil in dtProfil.Rows)
                     {
                         CheckBox chkbox = new CheckBox();
-                        chkbox.Text = dr1["ADI"].ToString();
-                        chkbox.Tag = dr1["HBYSKOD"].ToString();
+                        chkbox.Text = drProfil["ADI"].ToString();
+                        chkbox.Tag = drProfil["HBYSKOD"].ToString();
                         control.Add(chkbox);
                         chkbox.BringToFront();
                         chkbox.AutoSize = true;
